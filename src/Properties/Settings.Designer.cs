@@ -16,5 +16,35 @@ namespace EvdeRia.Core.Properties
                 return Settings.defaultInstance;
             }
         }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("http://localhost:8701/IdentityProofing")]
+        public string IdentityProofingServiceUrl
+        {
+            get
+            {
+                return (string)this["IdentityProofingServiceUrl"];
+            }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("http://localhost:8702/EmrSvc")]
+        public string MdwsEmrServiceUrl
+        {
+            get
+            {
+                return (string)this["MdwsEmrServiceUrl"];
+            }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("http://localhost:8702/MhvService")]
+        public string MdwsMhvServiceUrl
+        {
+            get
+            {
+                return (string)this["MdwsMhvServiceUrl"];
+            }
+        }
     }
 }

@@ -95,7 +95,8 @@ namespace EvdeRia.Core.mdwsMhv {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class MhvServiceSoapClient : System.ServiceModel.ClientBase<MhvServiceSoap>, MhvServiceSoap {
         
-        public MhvServiceSoapClient() {
+        public MhvServiceSoapClient() : 
+                this(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(EvdeRia.Core.Properties.Settings.Default.MdwsMhvServiceUrl)) {
         }
 
         public MhvServiceSoapClient(string endpointConfigurationName) : 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace EvdeRia.Core.LxNxMock
+namespace EvdeRia.Core.LxNx
 {
     [GeneratedCode("System.Xml", "4.0.30319.17929")]
     [Serializable]

@@ -4,10 +4,8 @@
 // asks about, and how many quizzes a person may take.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text.Json;
 using System.Xml.Linq;
 
 namespace Stubs
@@ -44,14 +42,12 @@ namespace Stubs
             public Dictionary<string, string> RightChoice = new Dictionary<string, string>();
         }
 
-        private readonly Data data;
+        private readonly Data data = LoadData<Data>("identity-data.json");
         private readonly Dictionary<string, IssuedQuiz> quizzes = new Dictionary<string, IssuedQuiz>();
         private readonly object gate = new object();
 
-        public IdentityProofingStub(int port = 8701) : base(port)
+        public IdentityProofingStub() : base(8701)
         {
-            string json = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "identity-data.json"));
-            data = JsonSerializer.Deserialize<Data>(json, new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
         }
 
         protected override XElement Handle(HttpListenerContext context, XElement body)

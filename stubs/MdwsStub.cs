@@ -4,10 +4,8 @@
 // settings, and computes every reply from the request and mdws-data.json.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text.Json;
 using System.Xml.Linq;
 
 namespace Stubs
@@ -47,14 +45,12 @@ namespace Stubs
             public bool LoggedIn;
         }
 
-        private readonly Data data;
+        private readonly Data data = LoadData<Data>("mdws-data.json");
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
         private readonly object gate = new object();
 
-        public MdwsStub(int port = 8702) : base(port)
+        public MdwsStub() : base(8702)
         {
-            string json = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "mdws-data.json"));
-            data = JsonSerializer.Deserialize<Data>(json, new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
         }
 
         protected override XElement Handle(HttpListenerContext context, XElement body)

@@ -100,11 +100,10 @@ namespace Stubs
             bool dobMatches = (int?)dob.Element(Lx + "Year") == record.DateOfBirth.Year
                 && (int?)dob.Element(Lx + "Month") == record.DateOfBirth.Month
                 && (int?)dob.Element(Lx + "Day") == record.DateOfBirth.Day;
-            XElement identity = Group("Identity Verification", ("Name", nameMatches), ("DateOfBirth", dobMatches));
+            XElement verified = Verification(2, velocity, Group("Identity Verification", ("Name", nameMatches), ("DateOfBirth", dobMatches)));
             if (!nameMatches || !dobMatches)
-                return new object[] { Status("FAIL"), discovery, Verification(2, velocity, identity) };
+                return new object[] { Status("FAIL"), discovery, verified };
 
-            XElement verified = Verification(2, velocity, identity);
             if (record.Facts.Count < data.QuestionsPerQuiz)
                 return new object[] { Status("UNABLE_TO_GENERATE"), discovery, verified, Product("InstantAuthenticateResponse", 3, record.LexId, Status("FAIL")) };
 

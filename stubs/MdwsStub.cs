@@ -77,7 +77,7 @@ namespace Stubs
                     string code = (string)body.Element(Emr + "sitelist");
                     Site site = data.Sites.FirstOrDefault(s => s.Code == code);
                     if (site == null)
-                        return Fault(Emr, "No site with code " + code);
+                        return Fault("No site with code " + code);
                     sessionId = Guid.NewGuid().ToString("N");
                     sessions[sessionId] = new Session { Site = site };
                     context.Response.AppendHeader("Set-Cookie", SessionCookie + "=" + sessionId + "; path=/");
@@ -85,14 +85,14 @@ namespace Stubs
                         new XElement(Emr + "siteId", new XElement(Emr + "tag", site.Code))));
                 case "login":
                     if (session == null)
-                        return Fault(Emr, "Not connected");
+                        return Fault("Not connected");
                     if ((string)body.Element(Emr + "username") != session.Site.AccessCode || (string)body.Element(Emr + "pwd") != session.Site.VerifyCode)
-                        return Fault(Emr, "Not a valid ACCESS CODE/VERIFY CODE pair for site " + session.Site.Code);
+                        return Fault("Not a valid ACCESS CODE/VERIFY CODE pair for site " + session.Site.Code);
                     session.LoggedIn = true;
                     return null;
                 case "match":
                     if (session == null || !session.LoggedIn)
-                        return Fault(Emr, "Not logged in");
+                        return Fault("Not logged in");
                     string target = (string)body.Element(Emr + "target");
                     return new XElement(Emr + "arrays", new XElement(Emr + "TaggedPatientArray",
                         new XElement(Emr + "patients", session.Site.Patients.Where(ssn => ssn == target).Select(ssn => new XElement(Emr + "PatientTO")))));
@@ -118,9 +118,9 @@ namespace Stubs
             throw new SoapFaultException("MhvService operation " + operation + " is not served");
         }
 
-        private static XElement Fault(XNamespace ns, string message)
+        private static XElement Fault(string message)
         {
-            return new XElement(ns + "fault", new XElement(ns + "message", message));
+            return new XElement(Emr + "fault", new XElement(Emr + "message", message));
         }
 
         /// <summary>The wrapper and Result elements of an operation's reply, in the contract's namespace.</summary>

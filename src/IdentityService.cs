@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Security.Cryptography;
+using System.ServiceModel;
 using System.Text;
 using System.Threading.Tasks;
 using EvdeRia.Core.LxNx;
@@ -143,9 +144,10 @@ namespace EvdeRia.Core
             }
             finally
             {
-                // The client is closed on every path, including after a thrown exception, so each
-                // call uses and releases its own channel.
-                if (client != null) client.Close();
+                // The client is closed, or aborted when faulted, on every path, including after a
+                // thrown exception, so each call uses and releases its own channel.
+                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
+                else if (client != null) client.Close();
             }
 
         }
@@ -241,7 +243,8 @@ namespace EvdeRia.Core
             }
             finally
             {
-                if (client != null) client.Close();
+                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
+                else if (client != null) client.Close();
             }
         }
 
@@ -278,7 +281,8 @@ namespace EvdeRia.Core
             }
             finally
             {
-                if (client != null) client.Close();
+                if (client != null && client.State == CommunicationState.Faulted) client.Abort();
+                else if (client != null) client.Close();
             }
         }
 

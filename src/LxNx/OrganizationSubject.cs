@@ -156,7 +156,7 @@ namespace EvdeRia.Core.LxNx
 		}
 		
 		[XmlArrayItem("providerId", IsNullable=false)]
-		[XmlArray(Order=9)]
+		[XmlArray("providerIds", Order=9)]
 		public string[] ProvideIds
 		{
 			get

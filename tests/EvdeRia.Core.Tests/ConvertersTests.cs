@@ -1,4 +1,6 @@
 using System;
+using System.Xml.Linq;
+using System.Xml.Serialization;
 using EvdeRia.Core.LxNx;
 using EvdeRia.Core.Models;
 using EvdeRia.Core.Models.Post;
@@ -32,6 +34,18 @@ namespace EvdeRia.Core.Tests
             Assert.Null(Converters.IdentityProofingResponseToQuiz(response));
             response.status = "PASS";
             Assert.Equal("q", Converters.IdentityProofingResponseToQuiz(response).QuizId);
+        }
+
+        [Fact]
+        public void OrganizationSubject_ReadsProviderIdsUnderSchemaWrapper()
+        {
+            const string lx = "http://ns.lexisnexis.com/identity-proofing/1.0";
+            var xml = new XElement(XName.Get("organization", lx), new XElement(XName.Get("providerIds", lx), new XElement(XName.Get("providerId", lx), "P1")));
+            var serializer = new XmlSerializer(typeof(OrganizationSubject), new XmlRootAttribute("organization") { Namespace = lx });
+
+            var subject = (OrganizationSubject)serializer.Deserialize(xml.CreateReader());
+
+            Assert.Equal(new[] { "P1" }, subject.ProvideIds);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
 using EvdeRia.Core.Models;
@@ -45,6 +46,7 @@ namespace EvdeRia.Core.Tests
         public async Task VerifyAsync_GivesQuiz_AndAuthenticateAsync_PassesRightAnswers()
         {
             var session = Session("Alice", "Johnson", "900000001", "1980-03-05");
+            Assert.True(Validator.TryValidateObject(session.Person, new ValidationContext(session.Person), null, true));
 
             Quiz quiz = await new IdentityService(session).VerifyAsync();
 

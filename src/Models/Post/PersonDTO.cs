@@ -62,8 +62,8 @@ namespace EvdeRia.Core.Models.Post
 
 
         [Required]
-        [RegularExpression(@"(0[1-9]|1[012])[- /.](0[1-9]|[12][0-9]|3[01])[- /.](19|20)\d\d", ErrorMessage = "Date should be in [MM/DD/YYYY] format")]
-        [DisplayFormat(DataFormatString = "Date")]
+        [Range(typeof(DateTime), "1900-01-01", "2099-12-31", ParseLimitsInInvariantCulture = true, ErrorMessage = "Date should be in [MM/DD/YYYY] format")]
+        [DisplayFormat(DataFormatString = "{0:MM/dd/yyyy}")]
         public DateTime? DateOfBirth { get; set; }
 
         /// <summary>

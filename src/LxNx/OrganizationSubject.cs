@@ -23,7 +23,7 @@ namespace EvdeRia.Core.LxNx
 		private string[] taxIdsField;
 		private string[] upinsField;
 		private string[] npisField;
-		private string[] provideIdsField;
+		private string[] providerIdsField;
 		private RelatedSubject[] relatedSubjectField;
 		private string businessIdField;
 		[XmlElement(Order=0)]
@@ -156,17 +156,17 @@ namespace EvdeRia.Core.LxNx
 		}
 		
 		[XmlArrayItem("providerId", IsNullable=false)]
-		[XmlArray("providerIds", Order=9)]
-		public string[] ProvideIds
+		[XmlArray(Order=9)]
+		public string[] providerIds
 		{
 			get
 			{
-				return this.provideIdsField;
+				return this.providerIdsField;
 			}
 			set
 			{
-				this.provideIdsField = value;
-				this.RaisePropertyChanged("ProvideIds");
+				this.providerIdsField = value;
+				this.RaisePropertyChanged("providerIds");
 			}
 		}
 		

@@ -45,7 +45,7 @@ namespace EvdeRia.Core.Tests
 
             var subject = (OrganizationSubject)serializer.Deserialize(xml.CreateReader());
 
-            Assert.Equal(new[] { "P1" }, subject.ProvideIds);
+            Assert.Equal(new[] { "P1" }, subject.providerIds);
         }
     }
 }

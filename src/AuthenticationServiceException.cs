@@ -11,8 +11,8 @@ namespace EvdeRia.Core
         string transactionid;
         string lexid;
         string sessionid;
-        string responseunqoueid;
-        bool velocity;
+        string responseuniqueid;
+        bool velocitynotexceeded;
         public AuthenticationServiceException()
         {
 
@@ -26,11 +26,11 @@ namespace EvdeRia.Core
         public string TxnId { get { return transactionid; } set { transactionid = value; } }
         public string LexId { get { return lexid; } set { lexid = value; } }
         public string SessionId { get { return sessionid; } set { sessionid = value; } }
-        public string ResponseUniqueId { get { return responseunqoueid; } set { responseunqoueid = value; } }
+        public string ResponseUniqueId { get { return responseuniqueid; } set { responseuniqueid = value; } }
         /// <summary>
         /// Defaults to false, so an exception that never sets it reads as the attempt limit having
         /// been exceeded.
         /// </summary>
-        public bool VelocityNotExceeded { get { return velocity; } set { velocity = value; } }
+        public bool VelocityNotExceeded { get { return velocitynotexceeded; } set { velocitynotexceeded = value; } }
     }
 }

@@ -165,7 +165,7 @@ namespace EvdeRia.Core
 
                 client = new IdentityProofingWSClient();
 
-                //because of how we convert requests, we don't have to create a new IdentityProofingRequestWripper
+                //because of how we convert requests, we don't have to create a new IdentityProofingRequestWrapper
                 //we just pass quizResponse into our converter, with txnId
 
                 var requestObj = Converters.QuizResponseDTOToIdentityProofingRequest(quizResponse);
@@ -183,8 +183,7 @@ namespace EvdeRia.Core
                     {
                         if (idproofingResponse.identityProofingException.Length > 0)
                         {
-                            var sre = new ScoreQuizException(idproofingResponse.identityProofingException[0].message){Code = idproofingResponse.identityProofingException[0].code };
-                            throw sre;
+                            throw new ScoreQuizException(idproofingResponse.identityProofingException[0].message){Code = idproofingResponse.identityProofingException[0].code };
                         }
                         throw new ScoreQuizException("Unknown Scoring/IdentityProofing Exception returned from web service.");
                     }else{
@@ -249,7 +248,7 @@ namespace EvdeRia.Core
         }
 
         /// <summary>
-        /// Check's if velocity was exceeded
+        /// Checks if velocity was exceeded
         /// </summary>
         /// <param name="sessionData"></param>
         /// <returns>true if velocity was NOT exceeded.</returns>
@@ -374,13 +373,13 @@ namespace EvdeRia.Core
                 {
                     if (response is InstantVerifyResponse)
                     {
-                        var velocityGroup = GetCheckGroupByName((InstantVerifyResponse)response, "Identity Verification");
+                        var identityVerificationGroup = GetCheckGroupByName((InstantVerifyResponse)response, "Identity Verification");
 
-                        if (velocityGroup != null )
+                        if (identityVerificationGroup != null )
                         {
 
-                            var instantVerifyResonse = (InstantVerifyResponse)response;
-                            if(instantVerifyResonse.status == InstantVerifyProductStatus.FAIL)
+                            var instantVerifyResponse = (InstantVerifyResponse)response;
+                            if(instantVerifyResponse.status == InstantVerifyProductStatus.FAIL)
                             {
                                 failed = true;
                                 break;

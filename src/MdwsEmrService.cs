@@ -27,8 +27,8 @@ namespace EvdeRia.Core
             {
                 vistaDao = new VistaDao();
 				// Connect, login and match must run in this order on the same vistaDao.
-				string siteCode = await vistaDao.connectAsync(VistaSiteCode);
-				UserTO user = await vistaDao.loginAsync(VistaAccessCode, VistaVerifyCode);
+				await vistaDao.connectAsync(VistaSiteCode);
+				await vistaDao.loginAsync(VistaAccessCode, VistaVerifyCode);
 				IList<PatientTO> patients = await vistaDao.matchAsync(vistaPerson.Ssn);
 
 				// FALSE POSITIVE: Do not use null check.  matchAsync() returns a non-null list. authDao.match() throws an exception if siteNumber is blank.

@@ -13,14 +13,14 @@ namespace EvdeRia.Core.Models
         private string responseUniqueId;
         private int verifyCount;
         private int authenticateCount;
-        private EvdeRia.Core.Models.Post.PersonDTO person;
+        private PersonDTO person;
         public string TxnId { get { return txnId; } set { txnId = value; } }
 
         public string LexId { get { return lexId; } set { lexId = value; } }
         public string ResponseUniqueId { get { return responseUniqueId; } set { responseUniqueId = value; } }
         public int VerifyCount { get { return verifyCount; } set { verifyCount = value; } }
         public int AuthenticateCount { get { return authenticateCount; } set { authenticateCount = value; } }
-        public EvdeRia.Core.Models.Post.PersonDTO Person { get { return person; } set { person = value; } }
+        public PersonDTO Person { get { return person; } set { person = value; } }
 
         /// <summary>
         /// Embeds Person through its own ToString, so a null Person prints as empty and no SSN is
